@@ -5,9 +5,15 @@ using BroadcastAgent.ServiceReference1;
 namespace BroadcastAgent
 {
     /// <summary>
-    /// Empty; holds no client yet, so nothing is published.
+    /// Publishes message texts to the inbound message handler service named in the config.
     /// </summary>
     public class CMessagePublisher
     {
+        private readonly CYNORIA_InboundMessageHandlerClient m_Client = new CYNORIA_InboundMessageHandlerClient();
+
+        public void Publish(string arg_MessageText)
+        {
+            m_Client.OnInboundMessage(arg_MessageText);
+        }
     }
 }
